@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace PhotoFileAssistant
+{
+    public partial class ResizeForm : UserControl
+    {
+        public ResizeForm()
+        {
+            InitializeComponent();
+        }
+    }
+}
