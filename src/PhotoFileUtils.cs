@@ -18,6 +18,13 @@ namespace PhotoFileAssistant
 
         void InitFileList(string srcDir)
         {
+            //右键菜单传入的是单个照片文件
+            if (File.Exists(srcDir))
+            {
+                PhotoFileList.Add(srcDir);
+                return;
+            }
+
             PhotoFileList.AddRange(Directory.GetFiles(srcDir, "*.jpg"));
             PhotoFileList.AddRange(Directory.GetFiles(srcDir, "*.jpeg"));
             PhotoFileList.AddRange(Directory.GetFiles(srcDir, "*.jpe"));
