@@ -25,6 +25,7 @@ namespace PhotoFileAssistant
         private void MainForm_Load(object sender, EventArgs e)
         {
             txtPath.Text = GlobalData.WorkDirectory;
+            this.ParentForm.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
          }
 
         private void btnOK_Click(object sender, EventArgs e)
