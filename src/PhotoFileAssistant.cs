@@ -36,8 +36,6 @@ namespace PhotoFileAssistant
         {
             this.objControl = objControl;
             this.moveControl = moveControl;
-            // Captured once, so later BackColor changes are not seen.
-            moveControlBackColor = moveControl.BackColor;
             InitEvents(objControl);
         }
 
@@ -87,9 +85,9 @@ namespace PhotoFileAssistant
             oldX = e.X;
             oldY = e.Y;
 
-            // The highlight colour is used only when the colour captured at construction was
-            // Transparent, and MouseUp restores it under the same test.
-            if (moveControlBackColor == Color.Transparent)
+            // The colour is captured at each press, and MouseUp restores it under the same test.
+            moveControlBackColor = moveControl.BackColor;
+            if (moveControlBackColor != Color.Transparent)
             {
                 moveControl.BackColor = movingBackColor; //移动时使用特定背景色，鼠标释放时恢复
             }
@@ -148,7 +146,7 @@ namespace PhotoFileAssistant
         {
             isMouseDown = false;
 
-            if (moveControlBackColor == Color.Transparent)
+            if (moveControlBackColor != Color.Transparent)
             {
                 moveControl.BackColor = moveControlBackColor; //恢复拖动控件的背景色
             }
