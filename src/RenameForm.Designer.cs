@@ -51,6 +51,8 @@ namespace PhotoFileAssistant
             this.chkUseOrgFileNameForPrefix = new System.Windows.Forms.CheckBox();
             this.chkUseOrgFileNameForSuffix = new System.Windows.Forms.CheckBox();
             this.chkContainsSubFolder = new System.Windows.Forms.CheckBox();
+            this.btnRegistToSystem = new System.Windows.Forms.Button();
+            this.btnUnRegistToSystem = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
@@ -294,6 +296,28 @@ namespace PhotoFileAssistant
             this.chkContainsSubFolder.Text = "包含子目录";
             this.chkContainsSubFolder.UseVisualStyleBackColor = true;
             // 
+            // btnRegistToSystem
+            // 
+            this.btnRegistToSystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnRegistToSystem.Location = new System.Drawing.Point(360, 239);
+            this.btnRegistToSystem.Name = "btnRegistToSystem";
+            this.btnRegistToSystem.Size = new System.Drawing.Size(93, 23);
+            this.btnRegistToSystem.TabIndex = 11;
+            this.btnRegistToSystem.Text = "注册右键菜单";
+            this.btnRegistToSystem.UseVisualStyleBackColor = true;
+            this.btnRegistToSystem.Click += new System.EventHandler(this.btnRegistToSystem_Click);
+            // 
+            // btnUnRegistToSystem
+            // 
+            this.btnUnRegistToSystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnUnRegistToSystem.Location = new System.Drawing.Point(459, 239);
+            this.btnUnRegistToSystem.Name = "btnUnRegistToSystem";
+            this.btnUnRegistToSystem.Size = new System.Drawing.Size(93, 23);
+            this.btnUnRegistToSystem.TabIndex = 12;
+            this.btnUnRegistToSystem.Text = "取消右键菜单";
+            this.btnUnRegistToSystem.UseVisualStyleBackColor = true;
+            this.btnUnRegistToSystem.Click += new System.EventHandler(this.btnUnRegistToSystem_Click);
+            // 
             // RenameForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -315,6 +339,8 @@ namespace PhotoFileAssistant
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.btnBrowser);
             this.Controls.Add(this.txtSuffix);
+            this.Controls.Add(this.btnRegistToSystem);
+            this.Controls.Add(this.btnUnRegistToSystem);
             this.Name = "RenameForm";
             this.Size = new System.Drawing.Size(680, 270);
             this.Load += new System.EventHandler(this.MainForm_Load);
@@ -352,5 +378,7 @@ namespace PhotoFileAssistant
         private System.Windows.Forms.CheckBox chkUseOrgFileNameForPrefix;
         private System.Windows.Forms.CheckBox chkUseOrgFileNameForSuffix;
         private System.Windows.Forms.CheckBox chkContainsSubFolder;
+        private System.Windows.Forms.Button btnRegistToSystem;
+        private System.Windows.Forms.Button btnUnRegistToSystem;
     }
 }
