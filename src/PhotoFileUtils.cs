@@ -27,7 +27,8 @@ namespace PhotoFileAssistant
 
             PhotoFileList.AddRange(Directory.GetFiles(srcDir, "*.jpg"));
             PhotoFileList.AddRange(Directory.GetFiles(srcDir, "*.jpeg"));
-            PhotoFileList.AddRange(Directory.GetFiles(srcDir, "*.jpe"));
+            //Windows 下三个字母的 "*.jpe" 也会匹配 .jpeg 文件，上面已经列出
+            PhotoFileList.AddRange(Array.FindAll(Directory.GetFiles(srcDir, "*.jpe"), f => f.EndsWith(".jpe", StringComparison.OrdinalIgnoreCase)));
             PhotoFileList.AddRange(Directory.GetFiles(srcDir, "*.nef"));
 
             if (setting.ContainsSubFolder)
