@@ -14,6 +14,7 @@ namespace PhotoFileAssistant
 
         public ProgressBar ProgressBar { get; set; }
         public Label ProgressTips { get; set; }
+        public StringBuilder ErrorMessages { get; set; }
         protected RenameSettings setting;
 
         public void DoPerformStep()
@@ -124,8 +125,9 @@ namespace PhotoFileAssistant
                 {
                     RenamePhotoFile(file);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    ErrorMessages.AppendLine(file + "：" + ex.Message);
                 }
                 finally
                 {

@@ -88,7 +88,19 @@ namespace PhotoFileAssistant
             this.Enabled = true;
             this.Cursor = Cursors.Default;
 
-            MessageBox.Show(this, "已经全部改名结束！", "照片文件管理助手", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (e.Error != null)
+            {
+                sbError.AppendLine(e.Error.Message);
+            }
+            if (sbError.Length > 0)
+            {
+                MessageBox.Show(this, "改名出错：" + Environment.NewLine + sbError.ToString(), "照片文件管理助手", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                sbError.Clear();
+            }
+            else
+            {
+                MessageBox.Show(this, "已经全部改名结束！", "照片文件管理助手", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             ProgressBar.Value = 0;
             ProgressTips.Text = string.Empty;
             ProgressBar.Visible = false;
@@ -123,6 +135,9 @@ namespace PhotoFileAssistant
 
             photoFileUtils.ProgressTips = ProgressTips;
             videoFileUtils.ProgressTips = ProgressTips;
+
+            photoFileUtils.ErrorMessages = sbError;
+            videoFileUtils.ErrorMessages = sbError;
 
             photoFileUtils.RenamePhotoFiles();
             videoFileUtils.RenameVideoFiles();

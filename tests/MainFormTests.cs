@@ -53,7 +53,7 @@ namespace PhotoFileAssistant.Tests
                     btnClose.PerformClick();
                 }
                 Assert.IsTrue(frm.Visible);
-                Assert.AreEqual(new[] { "照片文件管理助手 " }, seen);
+                Assert.AreEqual(new[] { "照片文件管理助手 正在改名中，请稍候！ " }, seen);
 
                 renameForm.Enabled = true;
                 btnClose.PerformClick();

@@ -49,7 +49,7 @@ namespace PhotoFileAssistant.Tests
                 UiHelper.Find<RadioButton>(frm, "rdoSubDirectoryDatePattern2").Checked = true;
             });
 
-            Assert.AreEqual(new[] { "照片文件助手 ", "照片文件管理助手 5/5" }, seen);
+            Assert.AreEqual(new[] { "照片文件助手 立刻开始改名，是否继续？ ", "照片文件管理助手 已经全部改名结束！ 5/5" }, seen);
             Assert.AreEqual(new[]
             {
                 "201703/P_20170304050607_S.mp4",
@@ -87,6 +87,16 @@ namespace PhotoFileAssistant.Tests
             Rename(Path.Combine(dir, "a.jpg"), frm => { });
 
             Assert.AreEqual(new[] { "20190506/2019-05-06 07.08.09.jpg", "b.jpg", "c.jpg", "d.mp4", "sub/e.mov" }, Files());
+        }
+
+        [Test]
+        public void AFailedRenameIsReported()
+        {
+            List<string> seen = Rename(Path.Combine(dir, "c.jpg"), frm => UiHelper.Find<TextBox>(frm, "txtPrefix").Text = "trip/");
+
+            StringAssert.StartsWith("照片文件管理助手 改名出错：", seen[1]);
+            StringAssert.Contains(Path.Combine(dir, "c.jpg") + "：", seen[1]);
+            Assert.AreEqual(new[] { "a.jpg", "b.jpg", "c.jpg", "d.mp4", "sub/e.mov" }, Files());
         }
 
         // Runs the rename from the main window as a user does, answering its message boxes.

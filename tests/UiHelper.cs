@@ -20,7 +20,8 @@ namespace PhotoFileAssistant.Tests
                 .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
-        // Answers each message box that opens with the answer, and records its caption and the progress text then.
+        // Answers each message box that opens with the answer, and records its caption, its text (Mono keeps it in msgbox_text)
+        // and the progress text then.
         public static Timer AnswerMessageBoxes(DialogResult answer, List<string> seen, Func<string> progress)
         {
             Timer timer = new Timer { Interval = 50 };
@@ -28,7 +29,8 @@ namespace PhotoFileAssistant.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    seen.Add(box.Text + " " + progress());
+                    object text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    seen.Add(box.Text + " " + text + " " + progress());
                     box.DialogResult = answer;
                 }
             };
