@@ -343,7 +343,7 @@ namespace PhotoFileAssistant
             this.Controls.Add(this.btnUnRegistToSystem);
             this.Name = "RenameForm";
             this.Size = new System.Drawing.Size(680, 270);
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.RenameForm_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.panel2.ResumeLayout(false);

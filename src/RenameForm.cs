@@ -22,7 +22,7 @@ namespace PhotoFileAssistant
             this.Text = "照片文件管理助手 v0.09";
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void RenameForm_Load(object sender, EventArgs e)
         {
             txtPath.Text = GlobalData.WorkDirectory;
             this.ParentForm.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
