@@ -1,4 +1,4 @@
-// Stand-in for the ExifLib library, which NuGet does not serve: only what PhotoFileUtils calls.
+// Stand-in for the ExifLib library, which NuGet does not serve: only what RenameBaseUtil calls.
 // It hands the reading on to MetadataExtractor, and like ExifLib it throws on a file that is no image.
 using System;
 using System.Collections.Generic;
